@@ -1,0 +1,24 @@
+using UnityEngine;
+[System.Serializable]
+public class GateCloseTrigger0 : MonoBehaviour
+{
+    public void Start()
+    {
+
+    }
+    public void Update()
+    {
+    }
+    /// <summary>
+    /// Closes the unnumbered gate pair once ThirdPersonController leaves this zone.
+    /// </summary>
+    public void OnTriggerExit(Collider other)
+    {
+        if (other.name == "ThirdPersonController")
+        {
+            GameObject.Find("zhajimenl").SendMessage("close_zjl");
+            GameObject.Find("zhajimenr").SendMessage("close_zjr");
+        }
+
+    }
+}

@@ -1,0 +1,41 @@
+using UnityEngine;
+
+/// <summary>
+/// Gate zone for arms GameObject21 and GameObject22. It opens on the first qualifying player entry,
+/// and each exit closes the arms.
+/// </summary>
+public class trigger33 : MonoBehaviour {
+    GameObject left1;
+    GameObject left2;
+	// Use this for initialization
+    public int flag = 1;
+	void Start () {
+        this.left1 = GameObject.Find("GameObject21");
+        this.left2 = GameObject.Find("GameObject22");
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+    void OnTriggerEnter(Collider other)
+    { if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
+        {
+            left1.SendMessage("run");
+            left2.SendMessage("run");
+        }
+    }
+
+    void OnTriggerExit(Collider other)
+    {
+        if (other.name == "ThirdPersonController")
+        {
+            left1.SendMessage("closenow");
+            left2.SendMessage("closenow");
+            // The flag stays 0, so this gate remains closed for the rest of the session.
+            flag = 0;
+        }
+
+    }
+}
