@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Drives this object along a route while the "check" object's pengzhuangti flag a equals 1,
-/// clearing the flag near the start and at the end.
+/// Drives this object along a route while the "check" object's pengzhuangti4 flag PlayerContact
+/// equals 1, clearing the flag near the start and at the end.
 /// </summary>
 public class ForwardMover : MonoBehaviour {
 
@@ -25,9 +25,9 @@ public class ForwardMover : MonoBehaviour {
 		// Below z 2.538 the flag is cleared every step, so the route only runs once the object is
 		// past that point.
 		if (transform.position.z <2.538) {
-            CheckObject.GetComponent<pengzhuangti>().a = 0;
+            CheckObject.GetComponent<pengzhuangti4>().PlayerContact = 0;
 		}
-		if (CheckObject.GetComponent<pengzhuangti>().a == 1) {
+		if (CheckObject.GetComponent<pengzhuangti4>().PlayerContact == 1) {
 			if (transform.position.z < 3.34) {
 				transform.Translate (Vector3.forward * Time.smoothDeltaTime*money);
 			} 
@@ -48,7 +48,7 @@ public class ForwardMover : MonoBehaviour {
 			// At the upper level past z 24.909 the flag is cleared, stopping further movement.
 			if (transform.position.y >= 70.175) {
 				if (transform.position.z >= 24.909) {
-                    CheckObject.GetComponent<pengzhuangti>().a = 0;
+                    CheckObject.GetComponent<pengzhuangti4>().PlayerContact = 0;
 				}
 			}
 		}

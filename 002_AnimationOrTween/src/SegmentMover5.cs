@@ -21,11 +21,11 @@ public class SegmentMover5: MonoBehaviour {
         // cleared before the move step reads it.
         if (transform.position.z > 27.763)
         {
-            CheckObject.GetComponent<pengzhuangti5>().a = 0;
+            CheckObject.GetComponent<pengzhuangti4>().PlayerContact = 0;
         }
         // Only moves while the player has touched check5; the flag is reset to 0 at either end of
         // the run.
-        if (CheckObject.GetComponent<pengzhuangti5>().a == 1)
+        if (CheckObject.GetComponent<pengzhuangti4>().PlayerContact == 1)
         {
             if (transform.position.z > 26.578)
             {
@@ -53,7 +53,7 @@ public class SegmentMover5: MonoBehaviour {
             // point.
             if (transform.position.z <= 1.892)
             {
-                CheckObject.GetComponent<pengzhuangti5>().a = 0;
+                CheckObject.GetComponent<pengzhuangti4>().PlayerContact = 0;
             }
         }
 
