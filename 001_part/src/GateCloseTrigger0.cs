@@ -16,8 +16,8 @@ public class GateCloseTrigger0 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl").SendMessage("closenow");
+            GameObject.Find("zhajimenr").SendMessage("closenow");
         }
 
     }

@@ -16,8 +16,8 @@ public class GateCloseTrigger1 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (1)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (1)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (1)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (1)").SendMessage("closenow");
         }
 
     }

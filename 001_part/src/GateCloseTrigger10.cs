@@ -16,8 +16,8 @@ public class GateCloseTrigger10 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (10)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (10)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (10)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (10)").SendMessage("closenow");
         }
 
     }

@@ -16,8 +16,8 @@ public class GateCloseTrigger11 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (11)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (11)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (11)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (11)").SendMessage("closenow");
         }
     }
 }

@@ -16,8 +16,8 @@ public class GateCloseTrigger12 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (12)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (12)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (12)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (12)").SendMessage("closenow");
         }
 
     }

@@ -16,8 +16,8 @@ public class GateCloseTrigger2 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (2)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (2)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (2)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (2)").SendMessage("closenow");
         }
 
     }

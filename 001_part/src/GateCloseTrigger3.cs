@@ -16,8 +16,8 @@ public class GateCloseTrigger3 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (3)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (3)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (3)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (3)").SendMessage("closenow");
         }
     }
 }

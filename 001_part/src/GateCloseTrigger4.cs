@@ -16,8 +16,8 @@ public class GateCloseTrigger4 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (4)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (4)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (4)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (4)").SendMessage("closenow");
         }
     }
 }

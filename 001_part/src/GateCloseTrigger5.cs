@@ -16,8 +16,8 @@ public class GateCloseTrigger5 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (5)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (5)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (5)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (5)").SendMessage("closenow");
         }
 
     }

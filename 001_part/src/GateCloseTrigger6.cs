@@ -16,8 +16,8 @@ public class GateCloseTrigger6 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (6)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (6)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (6)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (6)").SendMessage("closenow");
         }
 
     }

@@ -16,8 +16,8 @@ public class GateCloseTrigger7 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (7)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (7)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (7)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (7)").SendMessage("closenow");
         }
     }
 }

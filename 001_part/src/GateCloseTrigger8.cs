@@ -16,8 +16,8 @@ public class GateCloseTrigger8 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (8)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (8)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (8)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (8)").SendMessage("closenow");
         }
     }
 }

@@ -16,8 +16,8 @@ public class GateCloseTrigger9 : MonoBehaviour
     {
         if (other.name == "ThirdPersonController")
         {
-            GameObject.Find("zhajimenl (9)").SendMessage("close_zjl");
-            GameObject.Find("zhajimenr (9)").SendMessage("close_zjr");
+            GameObject.Find("zhajimenl (9)").SendMessage("closenow");
+            GameObject.Find("zhajimenr (9)").SendMessage("closenow");
         }
     }
 }

@@ -48,7 +48,9 @@ public class GameController : MonoBehaviour {
 
     public void Onhelpclick()
     {
-        
+        tishi.gameObject.SetActive(true);
+        tishi.text = "W/S/A/D键行走，按住左Shift键加速，空格键跳跃，移动鼠标环顾四周，滚动滚轮缩放视野";
+        StartCoroutine(Disapearmessage());
     }
 
     IEnumerator Disapearmessage()
@@ -62,12 +64,14 @@ public class GameController : MonoBehaviour {
     {
 
         print(isactive);
+        AudioListener.pause = isactive;
     }
 
     public void onsoundvaluechanged(float value)
     {
 
         print(value);
+        AudioListener.volume = value;
     }
 
     /// <summary>

@@ -3,11 +3,11 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-public class LoginTest : HostTest
+public class GameControllerTest : HostTest
 {
     readonly GameController screen;
 
-    public LoginTest()
+    public GameControllerTest()
     {
         SceneManager.LoadScene("login");
         screen = Make<GameController>("GameController");
@@ -42,5 +42,26 @@ public class LoginTest : HostTest
         Assert.True(screen.tishi.gameObject.activeSelf);
         Frames(10);
         Assert.False(screen.tishi.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void HelpShowsTheKeysForTwoSeconds()
+    {
+        screen.gameObject.SendMessage("Onhelpclick");
+        Assert.True(screen.tishi.gameObject.activeSelf);
+        Assert.Contains("W/S/A/D", screen.tishi.text);
+        Frames(105);
+        Assert.False(screen.tishi.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void TheSoundToggleAndSliderSetTheListener()
+    {
+        screen.onsoundoff(true);
+        Assert.True(AudioListener.pause);
+        screen.onsoundoff(false);
+        Assert.False(AudioListener.pause);
+        screen.onsoundvaluechanged(0.25f);
+        Assert.Equal(0.25f, AudioListener.volume);
     }
 }
