@@ -64,4 +64,23 @@ public class GameControllerTest : HostTest
         screen.onsoundvaluechanged(0.25f);
         Assert.Equal(0.25f, AudioListener.volume);
     }
+
+    [Fact]
+    public void TheMenuStartsTheWalkOrLogsOff()
+    {
+        screen.gameObject.SendMessage("onstartclick");
+        Assert.Equal("main", SceneManager.GetActiveScene().name);
+        screen.gameObject.SendMessage("onoffclick");
+        Assert.Equal("login", SceneManager.GetActiveScene().name);
+    }
+
+    [Fact]
+    public void TheSettingButtonSlidesThePanelOutAndBack()
+    {
+        screen.setting = Make("setting", 100);
+        screen.onsettingbutoonclick();
+        Near(-700, screen.setting.transform.position.x);
+        screen.onsettingbutoonclick();
+        Near(100, screen.setting.transform.position.x);
+    }
 }
