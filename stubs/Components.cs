@@ -33,7 +33,16 @@ namespace UnityEngine
 
     public class AudioSource : Component
     {
-        public float volume { get; set; } = 1;
+        float level = 1;
+
+        /// <summary>
+        /// Held within 0..1, as in Unity.
+        /// </summary>
+        public float volume
+        {
+            get => level;
+            set => level = Mathf.Clamp(value, 0, 1);
+        }
 
         public bool isPlaying { get; private set; }
 

@@ -16,6 +16,8 @@ public abstract class HostTest
         SceneManager.LoadScene("test");
         foreach (KeyCode key in System.Enum.GetValues<KeyCode>())
             Input.SetKey(key, false);
+        foreach (string axis in new[] { "Mouse X", "Mouse Y", "Mouse ScrollWheel" })
+            Input.SetAxis(axis, 0);
         ctrl.CanRemove = false;
         WholePosScript.end = "NULL";
     }

@@ -89,14 +89,12 @@ public class ctrl : MonoBehaviour
     {
         if (hit.gameObject.name == "diantiD-1a")
         {
-            CanRemove = false;
-            // Sets the vector but leaves walking on, so it takes effect only when a later trigger
-            // enables riding.
+            CanRemove = true;
             MoveVector = new Vector3(5.0f, 2.2f, 0);
         }
         if (hit.gameObject.name == "diantiD-1b")
         {
-            CanRemove = true;
+            CanRemove = false;
 
         }
 
