@@ -7,19 +7,17 @@ public class EscalatorTest : HostTest
     [Fact]
     public void ASegmentRunsItsPathOnlyAfterThePlayerTouchedItsCheck()
     {
-        var segments = new (Transform segment, GameObject check, Func<int> contact, Func<Vector3, bool> atEnd)[4];
-        Make<ForwardMover>("segment 1", 0, 62, 2.6f);
         pengzhuangti4 check = Make<pengzhuangti4>("check");
-        segments[0] = (GameObject.Find("segment 1").transform, check.gameObject, () => check.PlayerContact, p => p.z >= 24.909f && p.y >= 70.175f);
-        Make<SegmentMover2>("segment 2", -0.385f, 60.714f, -28.894f);
         pengzhuangti2 check2 = Make<pengzhuangti2>("check2");
-        segments[1] = (GameObject.Find("segment 2").transform, check2.gameObject, () => check2.PlayerContact, p => p.z > -18.625f && p.y <= 55.514f);
-        Make<SegmentMover4>("segment 4", 22.425f, 61.204f, 2.186f);
         pengzhuangti4 check4 = Make<pengzhuangti4>("check4");
-        segments[2] = (GameObject.Find("segment 4").transform, check4.gameObject, () => check4.PlayerContact, p => p.z >= 27.009f && p.y >= 71.407f);
-        Make<SegmentMover5>("segment 5", 22.425f, 71.407f, 27);
         pengzhuangti4 check5 = Make<pengzhuangti4>("check5");
-        segments[3] = (GameObject.Find("segment 5").transform, check5.gameObject, () => check5.PlayerContact, p => p.z <= 1.892f && p.y <= 61.204f);
+        var segments = new (Transform segment, GameObject check, Func<int> contact, Func<Vector3, bool> atEnd)[]
+        {
+            (Make<ForwardMover>("segment 1", 0, 62, 2.6f).transform, check.gameObject, () => check.PlayerContact, p => p.z >= 24.909f && p.y >= 70.175f),
+            (Make<SegmentMover2>("segment 2", -0.385f, 60.714f, -28.894f).transform, check2.gameObject, () => check2.PlayerContact, p => p.z > -18.625f && p.y <= 55.514f),
+            (Make<SegmentMover4>("segment 4", 22.425f, 61.204f, 2.186f).transform, check4.gameObject, () => check4.PlayerContact, p => p.z >= 27.009f && p.y >= 71.407f),
+            (Make<SegmentMover5>("segment 5", 22.425f, 71.407f, 27).transform, check5.gameObject, () => check5.PlayerContact, p => p.z <= 1.892f && p.y <= 61.204f),
+        };
 
         Vector3[] start = Array.ConvertAll(segments, s => s.segment.position);
         Frames(50, 0.1f);

@@ -57,7 +57,6 @@ public class RouteTest : HostTest
         Click("Button_27");
         AssertTicket("光谷广场", "2元", "");
 
-        GameObject.Find("map").name = "old map";
         Make<route3>("map");
         Frames(1);
         Click("Button24");
