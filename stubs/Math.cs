@@ -68,6 +68,8 @@ namespace UnityEngine
 
         internal static Quaternion Inverse(Quaternion q) => From(N.Quaternion.Inverse(q.Numerics));
 
+        internal static Quaternion Normalize(Quaternion q) => From(N.Quaternion.Normalize(q.Numerics));
+
         public static Quaternion operator *(Quaternion a, Quaternion b) => From(a.Numerics * b.Numerics);
 
         public static Vector3 operator *(Quaternion q, Vector3 v)

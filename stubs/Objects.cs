@@ -171,10 +171,13 @@ namespace UnityEngine
             set => localPosition = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * (value - parentTransform.position);
         }
 
+        /// <summary>
+        /// Kept a unit quaternion: what is set is normalized, as in Unity.
+        /// </summary>
         public Quaternion rotation
         {
             get => parentTransform == null ? localRotation : parentTransform.rotation * localRotation;
-            set => localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
+            set => localRotation = Quaternion.Normalize(parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value);
         }
 
         public Vector3 eulerAngles

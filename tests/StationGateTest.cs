@@ -112,14 +112,14 @@ public class StationGateTest : HostTest
         var switcher = Make<ArcSwitcher>("switch");
         switcher.Marker = Make("zhaji1-1b");
         switcher.gameObject.SendMessage("OnTriggerEnter", Other("anyone"));
-        Assert.Equal(new Quaternion(0, 0.7f, 0, -0.7f), GameObject.Find("Arc001").transform.rotation);
-        Assert.Equal(new Quaternion(0, 0.7f, 0, 0.7f), GameObject.Find("Arc002").transform.rotation);
+        Near(270, GameObject.Find("Arc001").transform.eulerAngles.y);
+        Near(90, GameObject.Find("Arc002").transform.eulerAngles.y);
 
         switcher.Marker.name = "zhaji4-2a";
         switcher.gameObject.SendMessage("OnTriggerEnter", Other("anyone"));
-        Assert.Equal(new Quaternion(0, 0, -1, -0.2f), GameObject.Find("Arc020").transform.rotation);
-        Assert.Equal(new Quaternion(1, 0.2f, 0, 0), GameObject.Find("Arc021").transform.rotation);
-        Assert.Equal(new Quaternion(0, 0.7f, 0, -0.7f), GameObject.Find("Arc001").transform.rotation);
+        Near(Quaternion.Euler(0, 0, 157.38f), GameObject.Find("Arc020").transform.rotation);
+        Near(Quaternion.Euler(0, 180, 157.38f), GameObject.Find("Arc021").transform.rotation);
+        Near(270, GameObject.Find("Arc001").transform.eulerAngles.y);
         Assert.Equal(new Quaternion(0, 0, 0, 1), GameObject.Find("Arc019").transform.rotation);
     }
 }
