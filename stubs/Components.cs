@@ -2,6 +2,7 @@
 // ControllerColliderHit, Camera, AudioSource, AudioListener, GUIText, SceneManager), which can't be
 // had here: only the members the scripts call. There is no physics, sound or drawing.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -10,18 +11,33 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Move moves its object; nothing collides.
+    /// Move moves its object, and reports to the object's scripts the collider that the host put in
+    /// its way, as Unity reports what a move runs into; nothing else collides.
     /// </summary>
     public class CharacterController : Collider
     {
-        public void Move(Vector3 motion) => transform.position += motion;
+        /// <summary>
+        /// Host side: the collider that the next Move runs into.
+        /// </summary>
+        public Collider inTheWay;
+
+        public void Move(Vector3 motion)
+        {
+            transform.position += motion;
+            if (inTheWay == null)
+                return;
+            var hit = new ControllerColliderHit(inTheWay);
+            inTheWay = null;
+            foreach (MonoBehaviour behaviour in gameObject.components.OfType<MonoBehaviour>().ToList())
+                Host.Call(behaviour, "OnControllerColliderHit", hit);
+        }
     }
 
     public class ControllerColliderHit
     {
         readonly Collider collider;
 
-        public ControllerColliderHit(Collider collider) => this.collider = collider;
+        internal ControllerColliderHit(Collider collider) => this.collider = collider;
 
         public GameObject gameObject => collider.gameObject;
     }

@@ -13,7 +13,7 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float smoothDeltaTime { get; internal set; }
+        public static float fixedDeltaTime => 0.02f;
         internal static float time;
     }
 
@@ -101,15 +101,18 @@ namespace UnityEngine
 
         static readonly List<Routine> routines = new List<Routine>();
         static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
+        static float fixedTimeOwed;
 
         /// <summary>
-        /// Start once for each component not started yet, then FixedUpdate and Update on every
-        /// active object's components, then the coroutines that are due.
+        /// Start once for each component not started yet, then FixedUpdate once for each fixed step
+        /// that the frame's time has reached, and Update, on every active object's components, then
+        /// the coroutines that are due.
         /// </summary>
         public static void Frame(float deltaTime)
         {
-            Time.deltaTime = Time.smoothDeltaTime = deltaTime;
+            Time.deltaTime = deltaTime;
             Time.time += deltaTime;
+            fixedTimeOwed += deltaTime;
             List<MonoBehaviour> live = SceneManager.objects.Where(go => go.activeInHierarchy)
                 .SelectMany(go => go.components.OfType<MonoBehaviour>()).ToList();
             foreach (MonoBehaviour behaviour in live.Where(behaviour => !behaviour.started))
@@ -117,9 +120,9 @@ namespace UnityEngine
                 behaviour.started = true;
                 Call(behaviour, "Start");
             }
-            foreach (string message in new[] { "FixedUpdate", "Update" })
-                foreach (MonoBehaviour behaviour in live.Where(behaviour => behaviour.gameObject.inScene))
-                    Call(behaviour, message);
+            for (; fixedTimeOwed >= Time.fixedDeltaTime; fixedTimeOwed -= Time.fixedDeltaTime)
+                Send(live, "FixedUpdate");
+            Send(live, "Update");
             foreach (Routine routine in routines.ToList())
             {
                 if (!routine.owner.gameObject.inScene || !routine.owner.gameObject.activeInHierarchy)
@@ -128,6 +131,12 @@ namespace UnityEngine
                     Step(routine);
             }
             Input.EndFrame();
+        }
+
+        static void Send(List<MonoBehaviour> live, string message)
+        {
+            foreach (MonoBehaviour behaviour in live.Where(behaviour => behaviour.gameObject.inScene))
+                Call(behaviour, message);
         }
 
         internal static void StartCoroutine(MonoBehaviour owner, IEnumerator body) =>

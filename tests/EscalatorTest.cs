@@ -40,10 +40,14 @@ public class EscalatorTest : HostTest
     }
 
     [Fact]
-    public void LoopsRunOnTheirOwnAndJumpBackToTheStart()
+    public void LoopsRunOnTheirOwnAtTheirSpeedAndJumpBackToTheStart()
     {
         Transform down = Make<move2>("loop 2", -0.385f, 60.714f, -28.894f).transform;
         Transform up = Make<move4>("loop 4", 22.425f, 61.204f, 2.186f).transform;
+        // Half a second played at 10 frames a second moves them as far as at any frame rate.
+        Frames(5, 0.1f);
+        Near(-28.894f + 0.5f * 0.55f, down.position.z, 0.02f);
+        Near(2.186f + 0.5f * 0.75f, up.position.z, 0.02f);
         float lowest = 100, highest = 0, downFurthest = -100, upFurthest = 0;
         for (int frame = 0; frame < 500; frame++)
         {

@@ -61,6 +61,8 @@ public class RouteTest : HostTest
         Frames(1);
         Click("Button24");
         AssertTicket("沌阳大道", "5元", "2号线\n|\n中南路\n|\n4号线\n|\n王家湾\n|\n3号线");
+        Click("Button11");
+        AssertTicket("范湖", "4元", "2号线");
 
         Make<route4>("map");
         Frames(1);

@@ -60,9 +60,13 @@ public class WalkTest : HostTest
             walker.gameObject.SendMessage("OnTriggerEnter", Other(end));
             Assert.False(ctrl.CanRemove);
         }
-        walker.gameObject.SendMessage("OnControllerColliderHit", new ControllerColliderHit(Other("diantiD-1a")));
+        // The diantiD-1 ends are met by the controller's move, walking and riding.
+        CharacterController controller = walker.GetComponent<CharacterController>();
+        controller.inTheWay = Other("diantiD-1a");
+        Frames(1);
         AssertRides(5, 2.2f);
-        walker.gameObject.SendMessage("OnControllerColliderHit", new ControllerColliderHit(Other("diantiD-1b")));
+        controller.inTheWay = Other("diantiD-1b");
+        Frames(1);
         Assert.False(ctrl.CanRemove);
     }
 

@@ -29,20 +29,20 @@ public class ForwardMover : MonoBehaviour {
 		}
 		if (CheckObject.GetComponent<pengzhuangti4>().PlayerContact == 1) {
 			if (transform.position.z < 3.34) {
-				transform.Translate (Vector3.forward * Time.smoothDeltaTime*money);
+				transform.Translate (Vector3.forward * Time.fixedDeltaTime*money);
 			} 
 			// Climbing and forward moves combine while below height 70.175.
 			if(transform.position.y< 70.175)
 			{
 				if(transform.position.z>= 3.34)
 				{
-					transform.Translate (Vector3.up * Time.smoothDeltaTime*money2);
-					transform.Translate (Vector3.forward * Time.smoothDeltaTime*money);
+					transform.Translate (Vector3.up * Time.fixedDeltaTime*money2);
+					transform.Translate (Vector3.forward * Time.fixedDeltaTime*money);
 				}
 			}
 			if (transform.position.y >= 70.175) {
 				if (transform.position.z < 24.909) {
-					transform.Translate (Vector3.forward * Time.smoothDeltaTime*money);
+					transform.Translate (Vector3.forward * Time.fixedDeltaTime*money);
 				}
 			}
 			// At the upper level past z 24.909 the flag is cleared, stopping further movement.

@@ -27,7 +27,7 @@ public class SegmentMover2: MonoBehaviour {
         { 
             if (transform.position.z <=-28.204)
             {
-            transform.Translate(Vector3.forward * Time.smoothDeltaTime * x, Space.World);
+            transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
 
 
         }
@@ -35,14 +35,14 @@ public class SegmentMover2: MonoBehaviour {
         {
             if (transform.position.z > -28.204)
             {
-                transform.Translate(Vector3.down * Time.smoothDeltaTime * y, Space.World);
-                transform.Translate(Vector3.forward * Time.smoothDeltaTime * x, Space.World);
+                transform.Translate(Vector3.down * Time.fixedDeltaTime * y, Space.World);
+                transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
 
             }
         }
         if (transform.position.y <= 55.514)
         {
-            transform.Translate(Vector3.forward * Time.smoothDeltaTime * x, Space.World);
+            transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
             
         }
         if (transform.position.z > -18.625)

@@ -28,7 +28,7 @@ public class SegmentMover4: MonoBehaviour {
         {
             if (transform.position.z < 2.586)
             {
-                transform.Translate(Vector3.forward * Time.smoothDeltaTime * x, Space.World);
+                transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
 
             }
             // Climbs 0.3165 in y per 0.75 in z until y reaches 71.407.
@@ -36,8 +36,8 @@ public class SegmentMover4: MonoBehaviour {
             {
                 if (transform.position.z >= 2.586)
                 {
-                    transform.Translate(Vector3.up * Time.smoothDeltaTime * y, Space.World);
-                    transform.Translate(Vector3.forward * Time.smoothDeltaTime * x, Space.World);
+                    transform.Translate(Vector3.up * Time.fixedDeltaTime * y, Space.World);
+                    transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
                 }
 
             }
@@ -45,7 +45,7 @@ public class SegmentMover4: MonoBehaviour {
             {
                 if (transform.position.z < 27.009)
                 {
-                    transform.Translate(Vector3.forward * Time.smoothDeltaTime * x, Space.World);
+                    transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
                     // The outer branch runs only while z < 27.009, so this reset fires only on the
                     // step where the translate pushes z past it.
                     if (transform.position.y >= 71.407)

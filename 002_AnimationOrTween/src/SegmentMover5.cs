@@ -29,7 +29,7 @@ public class SegmentMover5: MonoBehaviour {
         {
             if (transform.position.z > 26.578)
             {
-                transform.Translate(Vector3.back * Time.smoothDeltaTime * x, Space.World);
+                transform.Translate(Vector3.back * Time.fixedDeltaTime * x, Space.World);
 
             }
             // Above y 61.204 the segment descends 0.3165 per second for every 0.75 forward, a
@@ -37,8 +37,8 @@ public class SegmentMover5: MonoBehaviour {
             if (transform.position.y > 61.204)
             {
                 if (transform.position.z <= 26.578)
-                { transform.Translate(Vector3.down * Time.smoothDeltaTime * y, Space.World);
-                transform.Translate(Vector3.back * Time.smoothDeltaTime * x, Space.World);
+                { transform.Translate(Vector3.down * Time.fixedDeltaTime * y, Space.World);
+                transform.Translate(Vector3.back * Time.fixedDeltaTime * x, Space.World);
             }
             
             }
@@ -46,7 +46,7 @@ public class SegmentMover5: MonoBehaviour {
             {
                 if (transform.position.z > 1.848)
                 {
-                    transform.Translate(Vector3.back * Time.smoothDeltaTime * x, Space.World);
+                    transform.Translate(Vector3.back * Time.fixedDeltaTime * x, Space.World);
                 }
             }
             // Uses 1.892 rather than 1.848, so the flag clears slightly before the flat stop

@@ -74,9 +74,9 @@ public class ctrl : MonoBehaviour
         //use ladder
         else
         {
-            // Translates the whole field vector each frame, not scaled by deltaTime, so ride speed
-            // depends on frame rate.
-            transform.Translate(MoveVector);
+            // Moves by the whole field vector each frame, through the controller so that its hits
+            // still end the ride; not scaled by deltaTime, so ride speed depends on frame rate.
+            controller.Move(transform.rotation * MoveVector);
 
         }
 

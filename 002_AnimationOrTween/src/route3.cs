@@ -116,6 +116,7 @@ public class route3 : MonoBehaviour {
             case "Button11":
                 GameObject.Find("Label2").GetComponent<UILabel>().text = "范湖";
                 GameObject.Find("Label4").GetComponent<UILabel>().text = "4元";
+                GameObject.Find("Label6").GetComponent<UILabel>().text = "2号线";
                 break;
             case "Button12":
                 GameObject.Find("Label2").GetComponent<UILabel>().text = "云飞路";
