@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Trigger that arms SegmentMover4 when the player walks into it; it never clears its own flag.
+/// Trigger that arms SegmentMover4, SegmentMover5 or ForwardMover when the player walks into it;
+/// it never clears its own flag.
 /// </summary>
 public class pengzhuangti4 : MonoBehaviour {
     public int PlayerContact;
