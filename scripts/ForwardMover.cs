@@ -7,8 +7,8 @@ using UnityEngine;
 public class ForwardMover : MonoBehaviour {
 
     public GameObject CheckObject;
-    float money = 0.75f;
-    float money2 = 0.3165f;
+    float horizontalSpeed = 0.75f;
+    float verticalSpeed = 0.3165f;
 
 	// Use this for initialization
 	void Start () {
@@ -29,20 +29,20 @@ public class ForwardMover : MonoBehaviour {
 		}
 		if (CheckObject.GetComponent<pengzhuangti4>().PlayerContact == 1) {
 			if (transform.position.z < 3.34) {
-				transform.Translate (Vector3.forward * Time.fixedDeltaTime*money);
+				transform.Translate (Vector3.forward * Time.fixedDeltaTime*horizontalSpeed);
 			} 
 			// Climbing and forward moves combine while below height 70.175.
 			if(transform.position.y< 70.175)
 			{
 				if(transform.position.z>= 3.34)
 				{
-					transform.Translate (Vector3.up * Time.fixedDeltaTime*money2);
-					transform.Translate (Vector3.forward * Time.fixedDeltaTime*money);
+					transform.Translate (Vector3.up * Time.fixedDeltaTime*verticalSpeed);
+					transform.Translate (Vector3.forward * Time.fixedDeltaTime*horizontalSpeed);
 				}
 			}
 			if (transform.position.y >= 70.175) {
 				if (transform.position.z < 24.909) {
-					transform.Translate (Vector3.forward * Time.fixedDeltaTime*money);
+					transform.Translate (Vector3.forward * Time.fixedDeltaTime*horizontalSpeed);
 				}
 			}
 			// At the upper level past z 24.909 the flag is cleared, stopping further movement.

@@ -30,7 +30,7 @@ public class GameController : MonoBehaviour {
             tishi.gameObject.SetActive(true);
             tishi.text = "您的用户名或者密码错误，请重新输入";
             // Hides the error after 2 seconds; repeated failures start overlapping coroutines.
-            StartCoroutine(Disapearmessage());
+            StartCoroutine(DisappearMessage());
         }
 
     }
@@ -50,10 +50,10 @@ public class GameController : MonoBehaviour {
     {
         tishi.gameObject.SetActive(true);
         tishi.text = "W/S/A/D键行走，按住左Shift键加速，空格键跳跃，移动鼠标环顾四周，滚动滚轮缩放视野";
-        StartCoroutine(Disapearmessage());
+        StartCoroutine(DisappearMessage());
     }
 
-    IEnumerator Disapearmessage()
+    IEnumerator DisappearMessage()
     {
 
         yield return new WaitForSeconds(2);

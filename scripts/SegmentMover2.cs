@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class SegmentMover2: MonoBehaviour {
     public GameObject CheckObject;
-    float x = 0.55f;
-    float y = 0.3165f;
+    float horizontalSpeed = 0.55f;
+    float verticalSpeed = 0.3165f;
 	// Use this for initialization
 	void Start () {
 
@@ -27,7 +27,7 @@ public class SegmentMover2: MonoBehaviour {
         { 
             if (transform.position.z <=-28.204)
             {
-            transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
+            transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed, Space.World);
 
 
         }
@@ -35,14 +35,14 @@ public class SegmentMover2: MonoBehaviour {
         {
             if (transform.position.z > -28.204)
             {
-                transform.Translate(Vector3.down * Time.fixedDeltaTime * y, Space.World);
-                transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
+                transform.Translate(Vector3.down * Time.fixedDeltaTime * verticalSpeed, Space.World);
+                transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed, Space.World);
 
             }
         }
         if (transform.position.y <= 55.514)
         {
-            transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
+            transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed, Space.World);
             
         }
         if (transform.position.z > -18.625)

@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class SegmentMover4: MonoBehaviour {
     public GameObject CheckObject;
-    float x =0.75f;
-    float y =0.3165f;
+    float horizontalSpeed =0.75f;
+    float verticalSpeed =0.3165f;
     	// Use this for initialization
 	void Start () {
 
@@ -28,7 +28,7 @@ public class SegmentMover4: MonoBehaviour {
         {
             if (transform.position.z < 2.586)
             {
-                transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
+                transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed, Space.World);
 
             }
             // Climbs 0.3165 in y per 0.75 in z until y reaches 71.407.
@@ -36,8 +36,8 @@ public class SegmentMover4: MonoBehaviour {
             {
                 if (transform.position.z >= 2.586)
                 {
-                    transform.Translate(Vector3.up * Time.fixedDeltaTime * y, Space.World);
-                    transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
+                    transform.Translate(Vector3.up * Time.fixedDeltaTime * verticalSpeed, Space.World);
+                    transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed, Space.World);
                 }
 
             }
@@ -45,7 +45,7 @@ public class SegmentMover4: MonoBehaviour {
             {
                 if (transform.position.z < 27.009)
                 {
-                    transform.Translate(Vector3.forward * Time.fixedDeltaTime * x, Space.World);
+                    transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed, Space.World);
                     // The outer branch runs only while z < 27.009, so this reset fires only on the
                     // step where the translate pushes z past it.
                     if (transform.position.y >= 71.407)

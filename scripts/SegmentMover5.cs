@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class SegmentMover5: MonoBehaviour {
     public GameObject CheckObject;
-    float x =0.75f;
-    float y =0.3165f;
+    float horizontalSpeed =0.75f;
+    float verticalSpeed =0.3165f;
     	// Use this for initialization
 	void Start () {
 
@@ -29,7 +29,7 @@ public class SegmentMover5: MonoBehaviour {
         {
             if (transform.position.z > 26.578)
             {
-                transform.Translate(Vector3.back * Time.fixedDeltaTime * x, Space.World);
+                transform.Translate(Vector3.back * Time.fixedDeltaTime * horizontalSpeed, Space.World);
 
             }
             // Above y 61.204 the segment descends 0.3165 per second for every 0.75 forward, a
@@ -37,8 +37,8 @@ public class SegmentMover5: MonoBehaviour {
             if (transform.position.y > 61.204)
             {
                 if (transform.position.z <= 26.578)
-                { transform.Translate(Vector3.down * Time.fixedDeltaTime * y, Space.World);
-                transform.Translate(Vector3.back * Time.fixedDeltaTime * x, Space.World);
+                { transform.Translate(Vector3.down * Time.fixedDeltaTime * verticalSpeed, Space.World);
+                transform.Translate(Vector3.back * Time.fixedDeltaTime * horizontalSpeed, Space.World);
             }
             
             }
@@ -46,7 +46,7 @@ public class SegmentMover5: MonoBehaviour {
             {
                 if (transform.position.z > 1.848)
                 {
-                    transform.Translate(Vector3.back * Time.fixedDeltaTime * x, Space.World);
+                    transform.Translate(Vector3.back * Time.fixedDeltaTime * horizontalSpeed, Space.World);
                 }
             }
             // Uses 1.892 rather than 1.848, so the flag clears slightly before the flat stop

@@ -26,13 +26,13 @@ using UnityEngine;
         {
             // Yaw accumulates from the current angle, while pitch is tracked separately so the
             // clamp holds.
-            float a= transform.localEulerAngles.y + Input.GetAxis("Mouse X") * sensitivityX;
+            float rotationX= transform.localEulerAngles.y + Input.GetAxis("Mouse X") * sensitivityX;
        
             rotationY +=Input.GetAxis("Mouse Y") * sensitivityY;
             rotationY = Mathf.Clamp(rotationY, minimumY, maximumY);
 
        // Negated so that moving the mouse up looks up.
-       transform.localEulerAngles = new Vector3(-rotationY, a, 0);
+       transform.localEulerAngles = new Vector3(-rotationY, rotationX, 0);
        float fov=ca.fieldOfView;
        //利用滚轮变化代替单反相机镜头变焦
        fov += -Input.GetAxis("Mouse ScrollWheel") * sensitivity;

@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 public class door_3_1 : MonoBehaviour
 {
     public GameObject goal;
-    private double z = -4.751465;
+    private double limitX = -4.751465;
     // Use this for initialization
     void Start()
     {
@@ -19,13 +19,13 @@ public class door_3_1 : MonoBehaviour
     {
         // Because door_03 is shared, whichever leaf passes its limit first clears the flag and
         // stops both.
-        if (transform.position.x > z)
+        if (transform.position.x > limitX)
         {
             WholePosScript.door_03 = 0;
         }
         if (WholePosScript.door_03 == 1)
         {
-            if (transform.position.x <= z)
+            if (transform.position.x <= limitX)
             {
                 // Turns 0.5 degrees per frame, opposite to door_3_2.
                 transform.RotateAround(goal.transform.position, Vector3.down, 0.5f);

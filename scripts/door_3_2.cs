@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 public class door_3_2 : MonoBehaviour
 {
     public GameObject goal;
-    private double z = -5.675293;
+    private double limitX = -5.675293;
     // Use this for initialization
     void Start()
     {
@@ -19,13 +19,13 @@ public class door_3_2 : MonoBehaviour
     {
         // The tests run the other way from door_3_1: this leaf swings while x stays at or above
         // -5.675293.
-        if (transform.position.x < z)
+        if (transform.position.x < limitX)
         {
             WholePosScript.door_03 = 0;
         }
         if (WholePosScript.door_03 == 1)
         {
-            if (transform.position.x >= z)
+            if (transform.position.x >= limitX)
             {
                 // Vector3.up turns opposite to door_3_1, at 0.5 degrees per frame.
                 transform.RotateAround(goal.transform.position, Vector3.up, 0.5f);

@@ -7,7 +7,7 @@ using UnityEngine.SceneManagement;
 public class door_4 : MonoBehaviour
 {
     public GameObject goal;
-    private double z = -3.185963;
+    private double limitX = -3.185963;
     // Use this for initialization
     void Start()
     {
@@ -18,13 +18,13 @@ public class door_4 : MonoBehaviour
     void Update()
     {
         // Past the limit the flag is cleared every frame, so later clicks have no effect.
-        if (transform.position.x > z)
+        if (transform.position.x > limitX)
         {
             WholePosScript.door_04 = 0;
         }
         if (WholePosScript.door_04 == 1)
         {
-            if (transform.position.x <= z)
+            if (transform.position.x <= limitX)
             {
                 // Turns 0.5 degrees per frame, so the swing rate follows the frame rate.
                 transform.RotateAround(goal.transform.position, Vector3.down, 0.5f);

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public class move2 : MonoBehaviour {
-    float x = 0.55f;
-    float y = 0.3165f;
+    float horizontalSpeed = 0.55f;
+    float verticalSpeed = 0.3165f;
 	// Use this for initialization
 	void Start () {
 	
@@ -19,21 +19,21 @@ public class move2 : MonoBehaviour {
     void FixedUpdate()
     {
         if (transform.position.z <= -28.204)
-        {  transform.Translate(Vector3.forward * Time.fixedDeltaTime * x,Space.World);
+        {  transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed,Space.World);
 
             
         }
         if(transform.position.y > 55.514)
         {
             if (transform.position.z > -28.204)
-                {    transform.Translate(Vector3.down * Time.fixedDeltaTime * y,Space.World);
-                transform.Translate(Vector3.forward * Time.fixedDeltaTime * x,Space.World);
+                {    transform.Translate(Vector3.down * Time.fixedDeltaTime * verticalSpeed,Space.World);
+                transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed,Space.World);
       
             }
         }
         if(transform.position.y <= 55.514)
         {
-            transform.Translate(Vector3.forward * Time.fixedDeltaTime * x,Space.World);
+            transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed,Space.World);
             if (transform.position.z > -18.544)
             {
             // Reset point is behind -28.204 so the flat lead-in runs again before descending.

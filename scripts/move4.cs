@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public class move4 : MonoBehaviour {
-    float x =0.75f;
-    float y =0.3165f;
+    float horizontalSpeed =0.75f;
+    float verticalSpeed =0.3165f;
     	// Use this for initialization
 	void Start () {
 	
@@ -18,16 +18,16 @@ public class move4 : MonoBehaviour {
     /// </summary>
     void FixedUpdate()
     { if(transform.position.z<2.586)
-        transform.Translate(Vector3.forward * Time.fixedDeltaTime * x,Space.World);
+        transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed,Space.World);
     if(transform.position.y<71.407)
     {
     if (transform.position.z >= 2.586)
-        { transform.Translate(Vector3.up * Time.fixedDeltaTime * y,Space.World);
-        transform.Translate(Vector3.forward * Time.fixedDeltaTime * x,Space.World);
+        { transform.Translate(Vector3.up * Time.fixedDeltaTime * verticalSpeed,Space.World);
+        transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed,Space.World);
     }
     }
     if (transform.position.y >= 71.407)
-        {   transform.Translate(Vector3.forward * Time.fixedDeltaTime * x,Space.World);
+        {   transform.Translate(Vector3.forward * Time.fixedDeltaTime * horizontalSpeed,Space.World);
         if (transform.position.z >= 27.378)
             {
             // Teleport target must sit on the lower flat run or the segment would skip the climb.

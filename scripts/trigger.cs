@@ -5,15 +5,15 @@ using UnityEngine;
 /// good on exit.
 /// </summary>
 public class trigger : MonoBehaviour {
-    GameObject left1;
-    GameObject left2;
+    GameObject arm1;
+    GameObject arm2;
 	// Use this for initialization
     public int flag = 1;
 	void Start () {
         // Find returns the first object with that name, so the arm names must be unique in the
         // scene.
-        this.left1 = GameObject.Find("GameObject");
-        this.left2 = GameObject.Find("GameObject1");
+        this.arm1 = GameObject.Find("GameObject");
+        this.arm2 = GameObject.Find("GameObject1");
 	}
 	
 	// Update is called once per frame
@@ -25,8 +25,8 @@ public class trigger : MonoBehaviour {
     { if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
         {
             // By default SendMessage logs an error if the target has no "run" method.
-            left1.SendMessage("run");
-            left2.SendMessage("run");
+            arm1.SendMessage("run");
+            arm2.SendMessage("run");
         }
     }
 
@@ -34,8 +34,8 @@ public class trigger : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController")
         {
-            left1.SendMessage("closenow");
-            left2.SendMessage("closenow");
+            arm1.SendMessage("closenow");
+            arm2.SendMessage("closenow");
             flag = 0;
         }
 

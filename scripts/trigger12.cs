@@ -5,14 +5,14 @@ using UnityEngine;
 /// destination set and closes permanently on exit.
 /// </summary>
 public class trigger12 : MonoBehaviour {
-    GameObject left1;
-    GameObject left2;
+    GameObject arm1;
+    GameObject arm2;
 	// Use this for initialization
     public int flag = 1;
 	void Start () {
 
-        this.left1 = GameObject.Find("GameObject13");
-        this.left2 = GameObject.Find("GameObject14"); 
+        this.arm1 = GameObject.Find("GameObject13");
+        this.arm2 = GameObject.Find("GameObject14"); 
 	}
 	
 	// Update is called once per frame
@@ -23,8 +23,8 @@ public class trigger12 : MonoBehaviour {
     void OnTriggerEnter(Collider other)
     { if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
         {
-            left1.SendMessage("run");
-            left2.SendMessage("run");
+            arm1.SendMessage("run");
+            arm2.SendMessage("run");
         }
     }
 
@@ -35,8 +35,8 @@ public class trigger12 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController")
         {
-            left1.SendMessage("closenow");
-            left2.SendMessage("closenow");
+            arm1.SendMessage("closenow");
+            arm2.SendMessage("closenow");
             flag = 0;
         }
 

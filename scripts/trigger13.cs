@@ -5,13 +5,13 @@ using UnityEngine;
 /// "ThirdPersonController" opens or closes it.
 /// </summary>
 public class trigger13 : MonoBehaviour {
-    GameObject left1;
-    GameObject left2;
+    GameObject arm1;
+    GameObject arm2;
 	// Use this for initialization
     public int flag = 1;
 	void Start () {
-        this.left1 = GameObject.Find("GameObject15");
-        this.left2 = GameObject.Find("GameObject16");
+        this.arm1 = GameObject.Find("GameObject15");
+        this.arm2 = GameObject.Find("GameObject16");
 	}
 	
 	// Update is called once per frame
@@ -23,8 +23,8 @@ public class trigger13 : MonoBehaviour {
     { 
         if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
         {
-            left1.SendMessage("run");
-            left2.SendMessage("run");
+            arm1.SendMessage("run");
+            arm2.SendMessage("run");
         }
     }
 
@@ -32,8 +32,8 @@ public class trigger13 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController")
         {
-            left1.SendMessage("closenow");
-            left2.SendMessage("closenow");
+            arm1.SendMessage("closenow");
+            arm2.SendMessage("closenow");
             // After this, flag stays 0 for the object's lifetime, so the gate cannot reopen
             // without resetting it.
             flag = 0;

@@ -5,13 +5,13 @@ using UnityEngine;
 /// closenow on the player's exit.
 /// </summary>
 public class trigger20 : MonoBehaviour {
-    GameObject left1;
-    GameObject left2;
+    GameObject arm1;
+    GameObject arm2;
 	// Use this for initialization
     public int flag = 1;
 	void Start () {
-        this.left1 = GameObject.Find("GameObject9");
-        this.left2 = GameObject.Find("GameObject10");
+        this.arm1 = GameObject.Find("GameObject9");
+        this.arm2 = GameObject.Find("GameObject10");
 	}
 	
 	// Update is called once per frame
@@ -23,8 +23,8 @@ public class trigger20 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
         {
-            left1.SendMessage("run");
-            left2.SendMessage("run");
+            arm1.SendMessage("run");
+            arm2.SendMessage("run");
         }
     }
 
@@ -32,8 +32,8 @@ public class trigger20 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController")
         {
-            left1.SendMessage("closenow");
-            left2.SendMessage("closenow");
+            arm1.SendMessage("closenow");
+            arm2.SendMessage("closenow");
             // Once set to 0, flag keeps every later entry from reopening this pair of arms.
             flag = 0;
         }

@@ -5,13 +5,13 @@ using UnityEngine;
 /// destination is set, and closes permanently on exit.
 /// </summary>
 public class trigger31 : MonoBehaviour {
-    GameObject left1;
-    GameObject left2;
+    GameObject arm1;
+    GameObject arm2;
 	// Use this for initialization
     public int flag = 1;
 	void Start () {
-        this.left1 = GameObject.Find("GameObject17");
-        this.left2 = GameObject.Find("GameObject18");
+        this.arm1 = GameObject.Find("GameObject17");
+        this.arm2 = GameObject.Find("GameObject18");
 	}
 	
 	// Update is called once per frame
@@ -22,8 +22,8 @@ public class trigger31 : MonoBehaviour {
     void OnTriggerEnter(Collider other)
     { if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
         {
-            left1.SendMessage("run");
-            left2.SendMessage("run");
+            arm1.SendMessage("run");
+            arm2.SendMessage("run");
         }
     }
 
@@ -31,8 +31,8 @@ public class trigger31 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController")
         {
-            left1.SendMessage("closenow");
-            left2.SendMessage("closenow");
+            arm1.SendMessage("closenow");
+            arm2.SendMessage("closenow");
             // Zeroing flag disables reopening from this zone.
             flag = 0;
         }

@@ -5,13 +5,13 @@ using UnityEngine;
 /// set, and a nonzero flag before opening.
 /// </summary>
 public class trigger34 : MonoBehaviour {
-    GameObject left1;
-    GameObject left2;
+    GameObject arm1;
+    GameObject arm2;
 	// Use this for initialization
     public int flag = 1;
 	void Start () {
-        this.left1 = GameObject.Find("GameObject23");
-        this.left2 = GameObject.Find("GameObject24");
+        this.arm1 = GameObject.Find("GameObject23");
+        this.arm2 = GameObject.Find("GameObject24");
 	}
 	
 	// Update is called once per frame
@@ -23,8 +23,8 @@ public class trigger34 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController" && WholePosScript.end != "NULL" && flag != 0)
         {
-            left1.SendMessage("run");
-            left2.SendMessage("run");
+            arm1.SendMessage("run");
+            arm2.SendMessage("run");
         }
     }
 
@@ -32,8 +32,8 @@ public class trigger34 : MonoBehaviour {
     {
         if (other.name == "ThirdPersonController")
         {
-            left1.SendMessage("closenow");
-            left2.SendMessage("closenow");
+            arm1.SendMessage("closenow");
+            arm2.SendMessage("closenow");
             // Clearing the flag means only the first visit can open these arms.
             flag = 0;
         }
