@@ -26,9 +26,8 @@ else{
         GameObject.Find("-door(r)").SendMessage("righttt");
         GameObject.Find("movable part").SendMessage("stopp");
       // Car is halted before being snapped, so elev cannot move it away that frame.
-      float yy =56.8f;
       Vector3 v = GameObject.Find("movable part").GetComponent<Transform>().position;
-      v.y = yy;
+      v.y = 56.8f;
       GameObject.Find("movable part").GetComponent<Transform>().position = v;
 }
     }

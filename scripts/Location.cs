@@ -11,7 +11,7 @@ public class Location : MonoBehaviour
         ggg.transform.position = WholePosScript.pos;
         if (WholePosScript.flag == 1)
         {
-            ggg.transform.eulerAngles = new Vector3(0, 0, 0);
+            ggg.transform.eulerAngles = Vector3.zero;
             // Cleared so that a later Subway load without the flag keeps the scene's own rotation.
             WholePosScript.flag = 0;
         }

@@ -18,9 +18,8 @@ public class MovablePartLift : MonoBehaviour
        	// snapped.
        	if(GameObject.Find("movable part").GetComponent<Transform>().position.y !=62.1f)//not up yet
         {
-    	    float yy =62.1f;
     	    Vector3 v = GameObject.Find("movable part").GetComponent<Transform>().position;
-	    v.y = yy;
+	    v.y = 62.1f;
 	    GameObject.Find("movable part").GetComponent<Transform>().position = v;
         GameObject.Find("door(l)").SendMessage("leftt");
         GameObject.Find("door(r)").SendMessage("rightt");

@@ -20,7 +20,7 @@ public class TicketBoothOne : MonoBehaviour
            // Spawning runs before the text is set, so a missing s10(1) also leaves the text
            // unchanged.
            GameObject.Find("s10(1)").SendMessage("abc");
-          (GameObject.Find("sj").GetComponent(typeof(GUIText))as GUIText).text ="请用鼠标左键点击售票机！";
+          GameObject.Find("sj").GetComponent<GUIText>().text ="请用鼠标左键点击售票机！";
         }
     }
     /// <summary>
@@ -29,6 +29,6 @@ public class TicketBoothOne : MonoBehaviour
     public void OnTriggerExit(Collider other)
     {
 	if(other.name=="ThirdPersonController")
-          (GameObject.Find("sj").GetComponent(typeof(GUIText))as GUIText).text =string.Empty ;
+          GameObject.Find("sj").GetComponent<GUIText>().text =string.Empty ;
     }    
 }

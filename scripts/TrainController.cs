@@ -46,9 +46,8 @@ public class TrainController : MonoBehaviour
        if((leavestation>=900))
        { 
            again=1;
-           float yy =142;
            Vector3 v = transform.position;
-    	   v.z = yy;
+    	   v.z = 142;
            transform.position=v;
            GameObject.Find("trigger_train01").SendMessage("reset");
        }

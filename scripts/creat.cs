@@ -21,7 +21,7 @@ public class creat : MonoBehaviour
         if (spawnState==1)
           {
            // Every call adds another instance, so a trigger entered twice spawns twice.
-           Transform newobjectInstance1 = Instantiate(newobject1, transform.position, transform.rotation) as Transform;
+           Instantiate(newobject1, transform.position, transform.rotation);
           }
     }
 }

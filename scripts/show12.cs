@@ -18,7 +18,7 @@ public class show12 : MonoBehaviour
         if(other.name=="ThirdPersonController")
         {                          
             GameObject.Find("s12").SendMessage("abc");
-            (GameObject.Find("sj").GetComponent(typeof(GUIText))as GUIText).text ="请选择您要进入的入口,并用鼠标左键点击该入口右侧的闸机";
+            GameObject.Find("sj").GetComponent<GUIText>().text ="请选择您要进入的入口,并用鼠标左键点击该入口右侧的闸机";
         }
     }
     /// <summary>
@@ -27,6 +27,6 @@ public class show12 : MonoBehaviour
     public void OnTriggerExit(Collider other)
     {
         if(other.name=="ThirdPersonController")
-           (GameObject.Find("sj").GetComponent(typeof(GUIText))as GUIText).text =string.Empty ;
+           GameObject.Find("sj").GetComponent<GUIText>().text =string.Empty ;
     }
 }

@@ -17,7 +17,7 @@ public class show3 : MonoBehaviour
 	if(other.name=="ThirdPersonController")
         {                          
             GameObject.Find("s3").SendMessage("abc");
-            (GameObject.Find("sj").GetComponent(typeof(GUIText))as GUIText).text ="请用鼠标左键点击售票机！";
+            GameObject.Find("sj").GetComponent<GUIText>().text ="请用鼠标左键点击售票机！";
         }
     }
     /// <summary>
@@ -26,6 +26,6 @@ public class show3 : MonoBehaviour
     public void OnTriggerExit(Collider other)
     {
 	if(other.name=="ThirdPersonController")
-          (GameObject.Find("sj").GetComponent(typeof(GUIText))as GUIText).text =string.Empty ;
+          GameObject.Find("sj").GetComponent<GUIText>().text =string.Empty ;
     }
 }

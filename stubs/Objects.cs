@@ -72,8 +72,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 
-        public Component GetComponent(System.Type type) => components.FirstOrDefault(type.IsInstanceOfType);
-
         /// <summary>
         /// This object first, then its active children, depth first.
         /// </summary>
