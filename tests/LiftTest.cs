@@ -44,7 +44,7 @@ public class LiftTest : HostTest
         AssertDoors(innerLeft, innerRight, true);
         AssertDoors(outerLeft, outerRight, false);
 
-        Make<controller001>("inside button").gameObject.SendMessage("OnMouseDown");
+        Make<LiftSendDownButton>("inside button").gameObject.SendMessage("OnMouseDown");
         Frames(80, 0.1f);
         Near(56.6f, car.position.y, 0.1f);
         Assert.True(car.position.y <= 56.6f);

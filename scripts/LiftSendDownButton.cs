@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public class controller001 : MonoBehaviour
+public class LiftSendDownButton : MonoBehaviour
 {
     public void Start()
     {
